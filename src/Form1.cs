@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Pokemon_Wikipedia
@@ -62,20 +63,24 @@ namespace Pokemon_Wikipedia
             pkmnLine result = new pkmnLine();
             result.startIndex = start;
             result.legal = true;
+            StringBuilder clean = new StringBuilder();
+            StringBuilder full = new StringBuilder();
             for (int i = start; i < start + count; i++)
             {
-                string clean;
-                string full;
-                if (simplifiedTable.dico.TryGetValue(romBytes[i], out clean) && fullTable.dico.TryGetValue(romBytes[i], out full))
+                string cleanText;
+                string fullText;
+                if (simplifiedTable.dico.TryGetValue(romBytes[i], out cleanText) && fullTable.dico.TryGetValue(romBytes[i], out fullText))
                 {
-                    result.cleanLine += clean;
-                    result.line += full;
+                    clean.Append(cleanText);
+                    full.Append(fullText);
                 }
                 else
                 {
                     result.legal = false;
                 }
             }
+            result.cleanLine = clean.ToString();
+            result.line = full.ToString();
             result.legal = result.legal && result.cleanLine.Any(char.IsLetter);
             return result;
         }
